@@ -264,9 +264,7 @@ namespace TimecheckReportSchedular.Reports
 
         public virtual string GetCustomizedCacheKey(RequestContext request)
         {
-            string key = null;
-
-            return key;
+            return null;
         }
 
 
